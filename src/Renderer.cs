@@ -1892,6 +1892,23 @@ namespace Com.Google.Maps.Android.Data {
 #pragma warning restore 0169
 
 		static IntPtr id_putImagesCache_Ljava_lang_String_Landroid_graphics_Bitmap_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.maps.android.data']/class[@name='Renderer']/method[@name='putImagesCache' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Bitmap']]"
+		[Register ("putImagesCache", "(Ljava/lang/String;Landroid/graphics/Bitmap;)V", "GetPutImagesCache_Ljava_lang_String_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void PutImagesCache (string p0, global::Android.Graphics.Bitmap p1)
+		{
+			if (id_putImagesCache_Ljava_lang_String_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_putImagesCache_Ljava_lang_String_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "putImagesCache", "(Ljava/lang/String;Landroid/graphics/Bitmap;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_putImagesCache_Ljava_lang_String_Landroid_graphics_Bitmap_, new JValue (native_p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_putImagesCache_Ljava_lang_String_Landroid_graphics_Bitmap_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			global::System.GC.KeepAlive (p1);
+		}
 
 		/// <summary>
 		/// Cached delegate for Java calls to the no-argument putStyles on a subclass peer.
@@ -1969,6 +1986,19 @@ namespace Com.Google.Maps.Android.Data {
 #pragma warning restore 0169
 
 		static IntPtr id_putStyles_Ljava_util_HashMap_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.maps.android.data']/class[@name='Renderer']/method[@name='putStyles' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.google.maps.android.data.kml.KmlStyle&gt;']]"
+		[Register ("putStyles", "(Ljava/util/HashMap;)V", "GetPutStyles_Ljava_util_HashMap_Handler")]
+		public virtual unsafe void PutStyles (global::System.Collections.Generic.IDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle> p0)
+		{
+			if (id_putStyles_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_putStyles_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "putStyles", "(Ljava/util/HashMap;)V");
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_putStyles_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p0)));
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_putStyles_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p0)));
+			global::System.GC.KeepAlive (p0);
+		}
 
 		/// <summary>
 		/// Cached delegate for Java calls to removeFeature on a subclass peer.

@@ -6,6 +6,7 @@ using Android.Content;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using Com.Google.Maps.Android.Data;
+using Com.Google.Maps.Android.Data.Kml;
 
 static class Program
 {
@@ -19,7 +20,11 @@ static class Program
 		var map = new GoogleMap ("main");
 		var context = new Context ();
 		Job1 (map, context);
+		Job3 (new GoogleMap ("drawing"), context);
 	}
+
+	static void PrintMap (GoogleMap map)
+		=> Console.WriteLine ($"  on {map}: [{string.Join ("; ", map.Objects)}]");
 
 	// Job 1: create a renderer on a map, with each constructor.
 	static void Job1 (GoogleMap map, Context context)
@@ -33,5 +38,31 @@ static class Program
 		};
 		var second = new Renderer (map, features);
 		Console.WriteLine ($"Renderer (map, two features): Map = {second.Map}, same map = {ReferenceEquals (second.Map, map)}, HasFeatures = {second.HasFeatures}");
+	}
+
+	// Job 3: draw GeoJSON geometry on the map, then take one object off it again.
+	static void Job3 (GoogleMap map, Context context)
+	{
+		Console.WriteLine ("== Job 3: draw GeoJSON geometry");
+		var renderer = new Renderer (map, context);
+		var spot = new Point (new LatLng (52.5, 13.4));
+		var path = new LineString (new List<LatLng> { new LatLng (0, 0), new LatLng (1, 1), new LatLng (2, 0) });
+		var outer = new List<LatLng> { new LatLng (0, 0), new LatLng (0, 10), new LatLng (10, 10), new LatLng (10, 0) };
+		var hole = new List<LatLng> { new LatLng (4, 4), new LatLng (4, 6), new LatLng (6, 6) };
+		var polygon = new KmlPolygon (outer, new List<IList<LatLng>> { hole });
+
+		Console.WriteLine ($"AddGeoJsonFeatureToMap (point) = {renderer.AddGeoJsonFeatureToMap (new Feature (spot, "point", NoProperties), spot)}");
+		PrintMap (map);
+		var polyline = renderer.AddGeoJsonFeatureToMap (new Feature (path, "line", NoProperties), path);
+		Console.WriteLine ($"AddGeoJsonFeatureToMap (line string) = {polyline}");
+		PrintMap (map);
+		Console.WriteLine ($"AddGeoJsonFeatureToMap (polygon with a hole) = {renderer.AddGeoJsonFeatureToMap (new Feature (polygon, "area", NoProperties), polygon)}");
+		PrintMap (map);
+		renderer.RemoveFromMap (polyline);
+		Console.WriteLine ("RemoveFromMap (the polyline)");
+		PrintMap (map);
+		Console.WriteLine ($"DefaultPointStyle = {renderer.DefaultPointStyle}");
+		Console.WriteLine ($"DefaultLineStringStyle = {renderer.DefaultLineStringStyle}");
+		Console.WriteLine ($"DefaultPolygonStyle = {renderer.DefaultPolygonStyle}");
 	}
 }

@@ -20,6 +20,7 @@ static class Program
 		var map = new GoogleMap ("main");
 		var context = new Context ();
 		Job1 (map, context);
+		Job2 (new GoogleMap ("features"), context);
 		Job3 (new GoogleMap ("drawing"), context);
 	}
 
@@ -38,6 +39,44 @@ static class Program
 		};
 		var second = new Renderer (map, features);
 		Console.WriteLine ($"Renderer (map, two features): Map = {second.Map}, same map = {ReferenceEquals (second.Map, map)}, HasFeatures = {second.HasFeatures}");
+	}
+
+	static string Text<T> (IEnumerable<T> items)
+	{
+		var texts = new List<string> ();
+		foreach (var item in items)
+			texts.Add (item?.ToString () ?? "null");
+		texts.Sort ();
+		return "[" + string.Join ("; ", texts) + "]";
+	}
+
+	// Job 2: keep the layer's features.
+	static void Job2 (GoogleMap map, Context context)
+	{
+		Console.WriteLine ("== Job 2: keep the layer's features");
+		var renderer = new Renderer (map, context);
+		void Print (string step)
+			=> Console.WriteLine ($"{step}: Features = {Text (renderer.Features)}, Values = {Text (renderer.Values)}, HasFeatures = {renderer.HasFeatures}");
+		Print ("new renderer");
+		var a = PointFeature ("a", 1, 1);
+		var b = PointFeature ("b", 2, 2);
+		renderer.AddFeature (a);
+		renderer.AddFeature (b);
+		Print ("AddFeature (a), AddFeature (b)");
+		renderer.RemoveFeature (a);
+		Print ("RemoveFeature (a)");
+		renderer.RemoveFeature (PointFeature ("never added", 9, 9));
+		Print ("RemoveFeature (a feature never added)");
+		var c = PointFeature ("c", 3, 3);
+		var marker = renderer.AddPointToMap (new MarkerOptions (), new Point (new LatLng (3, 3)));
+		renderer.PutFeatures (c, marker);
+		Print ("PutFeatures (c, its drawn marker)");
+		PrintMap (map);
+		Console.WriteLine ($"GetFeature (c's marker) = {renderer.GetFeature (marker)}");
+		Console.WriteLine ($"GetFeature (an object no feature has) = {renderer.GetFeature (new LatLng (0, 0))?.ToString () ?? "null"}");
+		renderer.RemoveFeatures (new Dictionary<Feature, Java.Lang.Object> { { c, marker } });
+		Print ("RemoveFeatures ({c: its marker})");
+		PrintMap (map);
 	}
 
 	// Job 3: draw GeoJSON geometry on the map, then take one object off it again.

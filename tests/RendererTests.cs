@@ -49,4 +49,43 @@ public class RendererTests
 		Assert.NotNull (renderer.DefaultLineStringStyle);
 		Assert.NotNull (renderer.DefaultPolygonStyle);
 	}
+
+	[Fact]
+	public void Job2_KeepsAddedFeaturesAndFindsOneByItsMapObject ()
+	{
+		var renderer = new Renderer (new GoogleMap (), new Context ());
+		var a = PointFeature ("a", 1, 1);
+		var b = PointFeature ("b", 2, 2);
+		renderer.AddFeature (a);
+		renderer.AddFeature (b);
+		renderer.RemoveFeature (a);
+		renderer.RemoveFeature (PointFeature ("never added", 0, 0));
+		var marker = renderer.AddPointToMap (new MarkerOptions (), new Point (new LatLng (3, 3)));
+		var c = PointFeature ("c", 3, 3);
+		renderer.PutFeatures (c, marker);
+
+		Assert.Equal (new HashSet<Feature> { b, c }, new HashSet<Feature> (renderer.Features));
+		Assert.Contains (marker, renderer.Values);
+		Assert.Same (c, renderer.GetFeature (marker));
+		Assert.Null (renderer.GetFeature (new LatLng (0, 0)));
+	}
+
+	class ExposingRenderer : Renderer {
+		public ExposingRenderer (GoogleMap map, Context context) : base (map, context) {}
+		public IDictionary<Feature, Java.Lang.Object> All => AllFeatures;
+	}
+
+	[Fact]
+	public void Job2_AFeatureKeptThroughTheGettersViewIsSeenByTheJavaSide ()
+	{
+		var renderer = new ExposingRenderer (new GoogleMap (), new Context ());
+		var view = renderer.All;
+		var marker = renderer.AddPointToMap (new MarkerOptions (), new Point (new LatLng (5, 5)));
+		var feature = PointFeature ("kept", 5, 5);
+		view [feature] = marker;
+
+		Assert.True (renderer.HasFeatures);
+		Assert.Same (feature, renderer.GetFeature (marker));
+		Assert.Same (marker, renderer.All [feature]);
+	}
 }

@@ -22,6 +22,7 @@ static class Program
 		Job1 (map, context);
 		Job2 (new GoogleMap ("features"), context);
 		Job3 (new GoogleMap ("drawing"), context);
+		Job4 (new GoogleMap ("first"), new GoogleMap ("second"), context);
 	}
 
 	static void PrintMap (GoogleMap map)
@@ -103,5 +104,32 @@ static class Program
 		Console.WriteLine ($"DefaultPointStyle = {renderer.DefaultPointStyle}");
 		Console.WriteLine ($"DefaultLineStringStyle = {renderer.DefaultLineStringStyle}");
 		Console.WriteLine ($"DefaultPolygonStyle = {renderer.DefaultPolygonStyle}");
+	}
+
+	// Job 4: show and hide the layer, change its map.
+	static void Job4 (GoogleMap first, GoogleMap second, Context context)
+	{
+		Console.WriteLine ("== Job 4: show and hide the layer, change its map");
+		var renderer = new Renderer (first, context);
+		void Print (string step)
+		{
+			Console.WriteLine ($"{step}: IsLayerOnMap = {renderer.IsLayerOnMap}");
+			PrintMap (first);
+			PrintMap (second);
+		}
+		renderer.AddFeature (PointFeature ("a", 1, 1));
+		renderer.AddFeature (PointFeature ("b", 2, 2));
+		Print ("two features kept");
+		renderer.SetLayerVisibility (true);
+		Print ("SetLayerVisibility (true)");
+		renderer.SetLayerVisibility (false);
+		Print ("SetLayerVisibility (false)");
+		renderer.SetLayerVisibility (true);
+		Print ("SetLayerVisibility (true)");
+		renderer.AddFeature (PointFeature ("c", 3, 3));
+		Print ("AddFeature (c) while shown");
+		renderer.Map = second;
+		renderer.AddFeature (PointFeature ("d", 4, 4));
+		Print ($"Map = {renderer.Map}, AddFeature (d)");
 	}
 }

@@ -88,4 +88,45 @@ public class RendererTests
 		Assert.Same (feature, renderer.GetFeature (marker));
 		Assert.Same (marker, renderer.All [feature]);
 	}
+
+	[Fact]
+	public void Job4_ShowingHidingAndChangingTheMapMoveTheDrawnObjects ()
+	{
+		var first = new GoogleMap ();
+		var second = new GoogleMap ();
+		var renderer = new Renderer (first, new Context ());
+		renderer.AddFeature (PointFeature ("a", 1, 1));
+		Assert.Empty (first.Objects);
+
+		renderer.SetLayerVisibility (true);
+		Assert.True (renderer.IsLayerOnMap);
+		Assert.Single (first.Objects);
+		renderer.SetLayerVisibility (false);
+		Assert.False (renderer.IsLayerOnMap);
+		Assert.Empty (first.Objects);
+
+		renderer.SetLayerVisibility (true);
+		renderer.AddFeature (PointFeature ("b", 2, 2));
+		Assert.Equal (2, first.Objects.Count);
+		renderer.Map = second;
+		renderer.AddFeature (PointFeature ("c", 3, 3));
+		Assert.Equal (2, first.Objects.Count);
+		Assert.Equal (3.0, Assert.IsType<Marker> (Assert.Single (second.Objects)).Position.Latitude);
+	}
+
+	[Fact]
+	public void Job4_ARemovedFeaturesMarkerLeavesTheMap ()
+	{
+		var map = new GoogleMap ();
+		var renderer = new Renderer (map, new Context ());
+		renderer.SetLayerVisibility (true);
+		var kept = PointFeature ("kept", 1, 1);
+		var removed = PointFeature ("removed", 2, 2);
+		renderer.AddFeature (kept);
+		renderer.AddFeature (removed);
+
+		renderer.RemoveFeature (removed);
+		Assert.Equal (1.0, Assert.IsType<Marker> (Assert.Single (map.Objects)).Position.Latitude);
+		Assert.Equal (new [] { kept }, renderer.Features);
+	}
 }

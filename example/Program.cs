@@ -2,6 +2,7 @@
 // printing what comes back. Run with: dotnet run --project example
 using System;
 using System.Collections.Generic;
+using Android.Runtime;
 using Android.Content;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
@@ -23,6 +24,7 @@ static class Program
 		Job2 (new GoogleMap ("features"), context);
 		Job3 (new GoogleMap ("drawing"), context);
 		Job4 (new GoogleMap ("first"), new GoogleMap ("second"), context);
+		Job5 (new GoogleMap ("kml"), context);
 	}
 
 	static void PrintMap (GoogleMap map)
@@ -131,5 +133,74 @@ static class Program
 		renderer.Map = second;
 		renderer.AddFeature (PointFeature ("d", 4, 4));
 		Print ($"Map = {renderer.Map}, AddFeature (d)");
+	}
+
+	// A Java object that the Java library makes itself (a KML parser's containers and ground
+	// overlays): the host makes it over JNI with the class's no-argument constructor.
+	static unsafe T NewJavaObject<T> (string className) where T : Java.Lang.Object
+	{
+		IntPtr type = IntPtr.Zero;
+		JNIEnv.FindClass (className, ref type);
+		var ctor = JNIEnv.GetMethodID (type, "<init>", "()V");
+		var handle = JNIEnv.StartCreateInstance (type, ctor, null);
+		JNIEnv.FinishCreateInstance (handle, type, ctor, null);
+		return Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.TransferLocalRef);
+	}
+
+	// Job 5: KML data and styles.
+	static void Job5 (GoogleMap map, Context context)
+	{
+		Console.WriteLine ("== Job 5: KML data and styles");
+		var renderer = new Renderer (map, context);
+		var s1 = new KmlStyle ();
+		var s2 = new KmlStyle ();
+		var s3 = new KmlStyle ();
+		var names = new Dictionary<KmlStyle, string> { { s1, "s1" }, { s2, "s2" }, { s3, "s3" } };
+		string Name (KmlStyle style) => style == null ? "null" : names.TryGetValue (style, out var name) ? name : style.ToString ();
+		string Styles (IDictionary<string, KmlStyle> styles)
+		{
+			var texts = new List<string> ();
+			foreach (var entry in styles)
+				texts.Add ($"{entry.Key}: {Name (entry.Value)}");
+			texts.Sort ();
+			return "{" + string.Join (", ", texts) + "}";
+		}
+
+		var shownPoint = new Point (new LatLng (10, 10));
+		var hiddenPoint = new Point (new LatLng (20, 20));
+		var shown = new KmlPlacemark (shownPoint, "s1", null, NoProperties);
+		var hidden = new KmlPlacemark (hiddenPoint, "m1", null, new Dictionary<string, string> { { "visibility", "0" } });
+		var container = NewJavaObject<KmlContainer> ("com/google/maps/android/data/kml/KmlContainer");
+		var overlay = NewJavaObject<KmlGroundOverlay> ("com/google/maps/android/data/kml/KmlGroundOverlay");
+		renderer.StoreData (
+				new Dictionary<string, KmlStyle> { { "s1", s1 }, { "s2", s2 } },
+				new Dictionary<string, string> { { "m1", "s2" } },
+				new Dictionary<KmlPlacemark, Java.Lang.Object> { { shown, null }, { hidden, null } },
+				new List<KmlContainer> { container },
+				new Dictionary<KmlGroundOverlay, GroundOverlay> { { overlay, null } });
+		Console.WriteLine ($"StoreData: StylesRenderer = {Styles (renderer.StylesRenderer)}, StyleMaps = {Text (renderer.StyleMaps)}, Features = {Text (renderer.Features)}");
+		renderer.PutStyles ();
+		Console.WriteLine ($"PutStyles (): StylesRenderer = {Styles (renderer.StylesRenderer)}");
+		renderer.PutStyles (new Dictionary<string, KmlStyle> { { "s3", s3 } });
+		Console.WriteLine ($"PutStyles ({{s3}}): StylesRenderer = {Styles (renderer.StylesRenderer)}");
+		renderer.AssignStyleMap (renderer.StyleMaps, renderer.StylesRenderer);
+		Console.WriteLine ($"AssignStyleMap (StyleMaps, StylesRenderer): StylesRenderer = {Styles (renderer.StylesRenderer)}");
+		Console.WriteLine ($"GetPlacemarkStyle (\"m1\") = {Name (renderer.GetPlacemarkStyle ("m1"))}, GetPlacemarkStyle (\"none\") = {Name (renderer.GetPlacemarkStyle ("none"))}");
+		var shownVisible = renderer.GetPlacemarkVisibility (shown);
+		var hiddenVisible = renderer.GetPlacemarkVisibility (hidden);
+		Console.WriteLine ($"GetPlacemarkVisibility: placemark without visibility = {shownVisible}, placemark with visibility \"0\" = {hiddenVisible}");
+		var marker = renderer.AddKmlPlacemarkToMap (shown, shownPoint, renderer.GetPlacemarkStyle ("s1"), null, shownVisible);
+		var hiddenMarker = renderer.AddKmlPlacemarkToMap (hidden, hiddenPoint, renderer.GetPlacemarkStyle ("m1"), null, hiddenVisible);
+		Console.WriteLine ($"AddKmlPlacemarkToMap: {marker}, {hiddenMarker}");
+		PrintMap (map);
+		Console.WriteLine ($"ContainerList = {renderer.ContainerList.Count} container(s), the stored one = {ReferenceEquals (renderer.ContainerList [0], container)}");
+		var drawnOverlay = renderer.AttachGroundOverlay (new GroundOverlayOptions ().InvokePosition (new LatLng (30, 30), 100));
+		renderer.GroundOverlayMap [overlay] = drawnOverlay;
+		Console.WriteLine ($"AttachGroundOverlay = {drawnOverlay}; GroundOverlayMap [the stored overlay] = {renderer.GroundOverlayMap [overlay]}");
+		PrintMap (map);
+		renderer.PutContainerFeature (marker, shown);
+		Console.WriteLine ($"PutContainerFeature (marker, placemark); GetContainerFeature (marker) = {renderer.GetContainerFeature (marker)}, GetContainerFeature (the hidden marker) = {renderer.GetContainerFeature (hiddenMarker)?.ToString () ?? "null"}");
+		renderer.ClearStylesRenderer ();
+		Console.WriteLine ($"ClearStylesRenderer (): StylesRenderer = {Styles (renderer.StylesRenderer)}");
 	}
 }

@@ -129,4 +129,50 @@ public class RendererTests
 		Assert.Equal (1.0, Assert.IsType<Marker> (Assert.Single (map.Objects)).Position.Latitude);
 		Assert.Equal (new [] { kept }, renderer.Features);
 	}
+
+	[Fact]
+	public void Job5_StoredStylesAreRenderedMappedFoundAndCleared ()
+	{
+		var renderer = new Renderer (new GoogleMap (), new Context ());
+		var normal = new KmlStyle ();
+		var highlight = new KmlStyle ();
+		var added = new KmlStyle ();
+		var placemark = new KmlPlacemark (new Point (new LatLng (1, 1)), "m", null, NoProperties);
+		renderer.StoreData (new Dictionary<string, KmlStyle> { { "n", normal }, { "h", highlight } },
+				new Dictionary<string, string> { { "m", "h" } },
+				new Dictionary<KmlPlacemark, Java.Lang.Object> { { placemark, null } },
+				new List<KmlContainer> (), new Dictionary<KmlGroundOverlay, GroundOverlay> ());
+
+		Assert.Empty (renderer.StylesRenderer);
+		renderer.PutStyles ();
+		renderer.PutStyles (new Dictionary<string, KmlStyle> { { "a", added } });
+		renderer.AssignStyleMap (renderer.StyleMaps, renderer.StylesRenderer);
+		Assert.Same (highlight, renderer.GetPlacemarkStyle ("m"));
+		Assert.Same (added, renderer.GetPlacemarkStyle ("a"));
+		Assert.Null (renderer.GetPlacemarkStyle ("none"));
+		Assert.Equal (new [] { placemark }, renderer.Features);
+
+		var marker = renderer.AddKmlPlacemarkToMap (placemark, new Point (new LatLng (1, 1)), renderer.GetPlacemarkStyle ("m"), null, true);
+		renderer.PutContainerFeature (marker, placemark);
+		Assert.Same (placemark, renderer.GetContainerFeature (marker));
+		var overlay = renderer.AttachGroundOverlay (new GroundOverlayOptions ().InvokePosition (new LatLng (2, 2), 10));
+		Assert.Equal (2.0, overlay.Position.Latitude);
+		renderer.ClearStylesRenderer ();
+		Assert.Empty (renderer.StylesRenderer);
+	}
+
+	[Fact]
+	public void Job5_APlacemarkWithVisibilityZeroIsDrawnHidden ()
+	{
+		var map = new GoogleMap ();
+		var renderer = new Renderer (map, new Context ());
+		var point = new Point (new LatLng (1, 1));
+		var hidden = new KmlPlacemark (point, null, null, new Dictionary<string, string> { { "visibility", "0" } });
+		var shown = new KmlPlacemark (point, null, null, new Dictionary<string, string> { { "visibility", "1" } });
+
+		Assert.True (renderer.GetPlacemarkVisibility (shown));
+		Assert.False (renderer.GetPlacemarkVisibility (hidden));
+		var marker = renderer.AddKmlPlacemarkToMap (hidden, point, null, new KmlStyle (), renderer.GetPlacemarkVisibility (hidden));
+		Assert.False (Assert.IsType<Marker> (marker).Visible);
+	}
 }

@@ -25,6 +25,7 @@ static class Program
 		Job3 (new GoogleMap ("drawing"), context);
 		Job4 (new GoogleMap ("first"), new GoogleMap ("second"), context);
 		Job5 (new GoogleMap ("kml"), context);
+		Job6 (new GoogleMap ("images"), context);
 	}
 
 	static void PrintMap (GoogleMap map)
@@ -202,5 +203,21 @@ static class Program
 		Console.WriteLine ($"PutContainerFeature (marker, placemark); GetContainerFeature (marker) = {renderer.GetContainerFeature (marker)}, GetContainerFeature (the hidden marker) = {renderer.GetContainerFeature (hiddenMarker)?.ToString () ?? "null"}");
 		renderer.ClearStylesRenderer ();
 		Console.WriteLine ($"ClearStylesRenderer (): StylesRenderer = {Styles (renderer.StylesRenderer)}");
+	}
+
+	// Job 6: marker images.
+	static void Job6 (GoogleMap map, Context context)
+	{
+		Console.WriteLine ("== Job 6: marker images");
+		var renderer = new Renderer (map, context);
+		const string red = "https://example.org/red.png", blue = "https://example.org/blue.png";
+		Console.WriteLine ($"MarkerIconUrls = [{string.Join (", ", renderer.MarkerIconUrls)}]");
+		renderer.PutImagesCache (red, Android.Graphics.Bitmap.CreateBitmap (16, 16));
+		renderer.PutImagesCache (blue, Android.Graphics.Bitmap.CreateBitmap (32, 24));
+		var cache = renderer.ImagesCache;
+		Console.WriteLine ($"ImagesCache = {cache}: {red} -> {cache.Get (red)}, {blue} -> {cache.Get (blue)}, never put -> {cache.Get ("https://example.org/none.png") ?? "nothing"}");
+		renderer.MarkerIconUrls.Add (red);
+		renderer.MarkerIconUrls.Add (blue);
+		Console.WriteLine ($"MarkerIconUrls after two added through the getter's list = [{string.Join (", ", renderer.MarkerIconUrls)}]");
 	}
 }

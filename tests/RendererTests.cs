@@ -175,4 +175,22 @@ public class RendererTests
 		var marker = renderer.AddKmlPlacemarkToMap (hidden, point, null, new KmlStyle (), renderer.GetPlacemarkVisibility (hidden));
 		Assert.False (Assert.IsType<Marker> (marker).Visible);
 	}
+
+	[Fact]
+	public void Job6_EachImageIsFoundUnderItsOwnUrlInThisRenderersCache ()
+	{
+		var renderer = new Renderer (new GoogleMap (), new Context ());
+		var other = new Renderer (new GoogleMap (), new Dictionary<Feature, Java.Lang.Object> ());
+		var red = Android.Graphics.Bitmap.CreateBitmap (1, 1);
+		var blue = Android.Graphics.Bitmap.CreateBitmap (2, 2);
+		renderer.PutImagesCache ("red", red);
+		renderer.PutImagesCache ("blue", blue);
+
+		Assert.Same (red, renderer.ImagesCache.Get ("red"));
+		Assert.Same (blue, renderer.ImagesCache.Get ("blue"));
+		Assert.Null (renderer.ImagesCache.Get ("none"));
+		Assert.Null (other.ImagesCache.Get ("red"));
+		renderer.MarkerIconUrls.Add ("red");
+		Assert.Equal (new [] { "red" }, renderer.MarkerIconUrls);
+	}
 }

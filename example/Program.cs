@@ -26,6 +26,7 @@ static class Program
 		Job4 (new GoogleMap ("first"), new GoogleMap ("second"), context);
 		Job5 (new GoogleMap ("kml"), context);
 		Job6 (new GoogleMap ("images"), context);
+		Job7 (new GoogleMap ("subclass"), context);
 	}
 
 	static void PrintMap (GoogleMap map)
@@ -219,5 +220,38 @@ static class Program
 		renderer.MarkerIconUrls.Add (red);
 		renderer.MarkerIconUrls.Add (blue);
 		Console.WriteLine ($"MarkerIconUrls after two added through the getter's list = [{string.Join (", ", renderer.MarkerIconUrls)}]");
+	}
+
+	// Job 7: a managed subclass of Renderer whose override the Java side reaches.
+	class NotingRenderer : Renderer {
+		public readonly List<string> Calls = new List<string> ();
+		public NotingRenderer (GoogleMap map, Context context) : base (map, context) {}
+		public NotingRenderer (GoogleMap map, IDictionary<Feature, Java.Lang.Object> features) : base (map, features) {}
+
+		public override Java.Lang.Object AddPointToMap (MarkerOptions options, Point point)
+		{
+			Calls.Add ($"AddPointToMap ({point})");
+			return base.AddPointToMap (options, point);
+		}
+
+		public string KeptFeatures => Text (AllFeatures);
+	}
+
+	static void Job7 (GoogleMap map, Context context)
+	{
+		Console.WriteLine ("== Job 7: a managed subclass of Renderer");
+		var renderers = new [] {
+			("NotingRenderer (map, context)", new NotingRenderer (map, context)),
+			("NotingRenderer (map, no features)", new NotingRenderer (map, new Dictionary<Feature, Java.Lang.Object> ())),
+		};
+		var latitude = 50;
+		foreach (var (made, renderer) in renderers) {
+			renderer.SetLayerVisibility (true);
+			renderer.AddFeature (PointFeature ("p" + latitude, latitude, 8));
+			Console.WriteLine ($"{made}, SetLayerVisibility (true), AddFeature: override calls = [{string.Join (", ", renderer.Calls)}]");
+			Console.WriteLine ($"  AllFeatures = {renderer.KeptFeatures}");
+			latitude++;
+		}
+		PrintMap (map);
 	}
 }

@@ -193,4 +193,52 @@ public class RendererTests
 		renderer.MarkerIconUrls.Add ("red");
 		Assert.Equal (new [] { "red" }, renderer.MarkerIconUrls);
 	}
+
+	class NotingRenderer : Renderer {
+		public readonly List<string> Calls = new List<string> ();
+		public NotingRenderer (GoogleMap map, IDictionary<Feature, Java.Lang.Object> features) : base (map, features) {}
+
+		public override Java.Lang.Object AddPointToMap (MarkerOptions options, Point point)
+		{
+			Calls.Add (nameof (AddPointToMap));
+			return base.AddPointToMap (options, point);
+		}
+
+		public override void RemoveFromMap (Java.Lang.Object mapObject)
+		{
+			Calls.Add (nameof (RemoveFromMap));
+			base.RemoveFromMap (mapObject);
+		}
+
+		public IDictionary<Feature, Java.Lang.Object> All => AllFeatures;
+	}
+
+	[Fact]
+	public void Job7_TheJavaSidesDrawingReachesTheManagedOverride ()
+	{
+		var map = new GoogleMap ();
+		var renderer = new NotingRenderer (map, new Dictionary<Feature, Java.Lang.Object> ());
+		renderer.SetLayerVisibility (true);
+		var feature = PointFeature ("a", 1, 2);
+		renderer.AddFeature (feature);
+
+		Assert.Equal (new [] { nameof (Renderer.AddPointToMap) }, renderer.Calls);
+		var marker = Assert.IsType<Marker> (Assert.Single (map.Objects));
+		Assert.Same (marker, renderer.All [feature]);
+	}
+
+	[Fact]
+	public void Job7_AMethodWithoutAConnectorIsNotReachedFromTheJavaSide ()
+	{
+		var map = new GoogleMap ();
+		var renderer = new NotingRenderer (map, new Dictionary<Feature, Java.Lang.Object> ());
+		renderer.SetLayerVisibility (true);
+		var feature = PointFeature ("a", 1, 2);
+		renderer.AddFeature (feature);
+		renderer.Calls.Clear ();
+
+		renderer.RemoveFeature (feature);
+		Assert.Empty (renderer.Calls);
+		Assert.Empty (map.Objects);
+	}
 }

@@ -77,8 +77,6 @@ namespace Android.Support.V4.Util {
 			return previous;
 		}
 
-		public int Size () => order.Count;
-		public int MaxSize () => maxSize;
 		public override string ToString () => $"LruCache({order.Count}/{maxSize})";
 	}
 }

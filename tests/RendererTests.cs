@@ -70,15 +70,10 @@ public class RendererTests
 		Assert.Null (renderer.GetFeature (new LatLng (0, 0)));
 	}
 
-	class ExposingRenderer : Renderer {
-		public ExposingRenderer (GoogleMap map, Context context) : base (map, context) {}
-		public IDictionary<Feature, Java.Lang.Object> All => AllFeatures;
-	}
-
 	[Fact]
 	public void Job2_AFeatureKeptThroughTheGettersViewIsSeenByTheJavaSide ()
 	{
-		var renderer = new ExposingRenderer (new GoogleMap (), new Context ());
+		var renderer = new NotingRenderer (new GoogleMap (), new Dictionary<Feature, Java.Lang.Object> ());
 		var view = renderer.All;
 		var marker = renderer.AddPointToMap (new MarkerOptions (), new Point (new LatLng (5, 5)));
 		var feature = PointFeature ("kept", 5, 5);

@@ -21,12 +21,6 @@ namespace Android.Runtime {
 			case string s: return s;
 			case IJavaView view: return view.Java;
 			case IJavaObject o: return Jvm.Resolve (o.Handle);
-			case IDictionary d: {
-				var map = new HashMap ();
-				foreach (DictionaryEntry e in d)
-					map [ToJava (e.Key)] = ToJava (e.Value);
-				return map;
-			}
 			case IEnumerable items: return new ArrayList (items.Cast<object> ().Select (ToJava));
 			default: return value;
 			}
@@ -79,8 +73,8 @@ namespace Android.Runtime {
 			return java == null ? null : new JavaCollection<T> (java);
 		}
 
-		public static IntPtr ToLocalJniHandle (ICollection<T> items)
-			=> items == null ? IntPtr.Zero : Jvm.NewRef (items is IJavaView view ? view.Java : new ArrayList (items.Select (e => JavaConvert.ToJava (e))));
+		/// <summary>The Java collection behind a view, else a Java ArrayList of the items; zero for null.</summary>
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => Jvm.NewRef (JavaConvert.ToJava (items));
 
 		public int Count => items.Count;
 		public bool IsReadOnly => false;
@@ -125,9 +119,6 @@ namespace Android.Runtime {
 			var java = JavaConvert.Resolve<ArrayList> (handle, transfer);
 			return java == null ? null : new JavaList<T> (java);
 		}
-
-		public static IntPtr ToLocalJniHandle (IList<T> items)
-			=> items == null ? IntPtr.Zero : Jvm.NewRef (items is IJavaView view ? view.Java : JavaConvert.ToJava (items));
 
 		public T this [int index] {
 			get => JavaConvert.FromJava<T> (list [index]);

@@ -144,12 +144,14 @@ namespace Com.Google.Maps.Android.Data {
 			// The signature declares java.util.HashMap, so the managed dictionary passed in must
 			// become a Java HashMap handle before either creation call.
 			const string __id = "(Lcom/google/android/gms/maps/GoogleMap;Ljava/util/HashMap;)V";
+			// JavaDictionary.ToLocalJniHandle produces the Java map handle for slot 1 from the
+			// IDictionary of Feature to Object; the finally block deletes it.
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Feature, global::Java.Lang.Object>.ToLocalJniHandle (p1);
 			try {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
-				// JavaDictionary.ToLocalJniHandle produces the Java map handle for slot 1 from the
-				// IDictionary of Feature to Object. Slot 0 holds the map wrapper as before.
-				__args [1] = new JValue (global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Feature, global::Java.Lang.Object>.ToLocalJniHandle (p1));
+				// Slot 0 holds the map wrapper as before.
+				__args [1] = new JValue (native_p1);
 				// Subclass path: the Java peer class of GetType() must declare a constructor with
 				// this same (GoogleMap, HashMap) signature, or StartCreateInstance finds none to
 				// call.
@@ -174,6 +176,7 @@ namespace Com.Google.Maps.Android.Data {
 				global::System.GC.KeepAlive (p0);
 				global::System.GC.KeepAlive (p1);
 			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
 			}
 		}
 
@@ -1458,12 +1461,19 @@ namespace Com.Google.Maps.Android.Data {
 			if (id_assignStyleMap_Ljava_util_HashMap_Ljava_util_HashMap_ == IntPtr.Zero)
 				id_assignStyleMap_Ljava_util_HashMap_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "assignStyleMap", "(Ljava/util/HashMap;Ljava/util/HashMap;)V");
 
-			// Each dictionary is converted to a Java HashMap handle inside the call expression,
-			// first the string map and then the style map, in Java parameter order.
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_assignStyleMap_Ljava_util_HashMap_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0)), new JValue (global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p1)));
-			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_assignStyleMap_Ljava_util_HashMap_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0)), new JValue (global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p1)));
+			// Each dictionary is converted to a Java HashMap handle before the call, first the
+			// string map and then the style map, in Java parameter order; both are deleted after it.
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_assignStyleMap_Ljava_util_HashMap_Ljava_util_HashMap_, new JValue (native_p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_assignStyleMap_Ljava_util_HashMap_Ljava_util_HashMap_, new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 			// Keeps both managed dictionaries reachable until the Java call returns, so the
 			// handles made from them stay valid.
 			global::System.GC.KeepAlive (p0);
@@ -1993,10 +2003,15 @@ namespace Com.Google.Maps.Android.Data {
 			if (id_putStyles_Ljava_util_HashMap_ == IntPtr.Zero)
 				id_putStyles_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "putStyles", "(Ljava/util/HashMap;)V");
 
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_putStyles_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p0)));
-			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_putStyles_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p0)));
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_putStyles_Ljava_util_HashMap_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_putStyles_Ljava_util_HashMap_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 			global::System.GC.KeepAlive (p0);
 		}
 
@@ -2060,12 +2075,17 @@ namespace Com.Google.Maps.Android.Data {
 			if (id_removeFeatures_Ljava_util_HashMap_ == IntPtr.Zero)
 				id_removeFeatures_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "removeFeatures", "(Ljava/util/HashMap;)V");
 
-			// The dictionary of Feature to Object becomes a Java HashMap handle inside the call
-			// expression, matching the single HashMap parameter.
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_removeFeatures_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Feature, global::Java.Lang.Object>.ToLocalJniHandle (p0)));
-			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_removeFeatures_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Feature, global::Java.Lang.Object>.ToLocalJniHandle (p0)));
+			// The dictionary of Feature to Object becomes a Java HashMap handle before the call,
+			// matching the single HashMap parameter, and is deleted after it.
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Feature, global::Java.Lang.Object>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_removeFeatures_Ljava_util_HashMap_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_removeFeatures_Ljava_util_HashMap_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 			// Keeps the managed dictionary reachable until the Java call returns, so the handle
 			// made from it stays valid.
 			global::System.GC.KeepAlive (p0);
@@ -2189,13 +2209,26 @@ namespace Com.Google.Maps.Android.Data {
 			if (id_storeData_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_ArrayList_Ljava_util_HashMap_ == IntPtr.Zero)
 				id_storeData_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_ArrayList_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "storeData", "(Ljava/util/HashMap;Ljava/util/HashMap;Ljava/util/HashMap;Ljava/util/ArrayList;Ljava/util/HashMap;)V");
 
-			// Each managed collection is converted to its Java handle inline, in parameter order:
-			// styles, the string map, placemarks, containers, then ground overlays. Dispatch
-			// follows ThresholdType.
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_storeData_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_ArrayList_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p0)), new JValue (global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1)), new JValue (global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Kml.KmlPlacemark, global::Java.Lang.Object>.ToLocalJniHandle (p2)), new JValue (global::Android.Runtime.JavaList<global::Com.Google.Maps.Android.Data.Kml.KmlContainer>.ToLocalJniHandle (p3)), new JValue (global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Kml.KmlGroundOverlay, global::Android.Gms.Maps.Model.GroundOverlay>.ToLocalJniHandle (p4)));
-			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_storeData_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_ArrayList_Ljava_util_HashMap_, new JValue (global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p0)), new JValue (global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1)), new JValue (global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Kml.KmlPlacemark, global::Java.Lang.Object>.ToLocalJniHandle (p2)), new JValue (global::Android.Runtime.JavaList<global::Com.Google.Maps.Android.Data.Kml.KmlContainer>.ToLocalJniHandle (p3)), new JValue (global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Kml.KmlGroundOverlay, global::Android.Gms.Maps.Model.GroundOverlay>.ToLocalJniHandle (p4)));
+			// Each managed collection is converted to its Java handle before the call, in
+			// parameter order: styles, the string map, placemarks, containers, then ground
+			// overlays; all five are deleted after it. Dispatch follows ThresholdType.
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Google.Maps.Android.Data.Kml.KmlStyle>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Kml.KmlPlacemark, global::Java.Lang.Object>.ToLocalJniHandle (p2);
+			IntPtr native_p3 = global::Android.Runtime.JavaList<global::Com.Google.Maps.Android.Data.Kml.KmlContainer>.ToLocalJniHandle (p3);
+			IntPtr native_p4 = global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Kml.KmlGroundOverlay, global::Android.Gms.Maps.Model.GroundOverlay>.ToLocalJniHandle (p4);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_storeData_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_ArrayList_Ljava_util_HashMap_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (native_p4));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_storeData_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_ArrayList_Ljava_util_HashMap_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (native_p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
 			// The five KeepAlive calls hold every managed collection until the Java storeData
 			// returns, so none of the handles made from them is released during the call.
 			global::System.GC.KeepAlive (p0);

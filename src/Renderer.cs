@@ -149,8 +149,8 @@ namespace Com.Google.Maps.Android.Data {
 			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<global::Com.Google.Maps.Android.Data.Feature, global::Java.Lang.Object>.ToLocalJniHandle (p1);
 			try {
 				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (p0);
 				// Slot 0 holds the map wrapper as before.
+				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				// Subclass path: the Java peer class of GetType() must declare a constructor with
 				// this same (GoogleMap, HashMap) signature, or StartCreateInstance finds none to

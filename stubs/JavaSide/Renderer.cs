@@ -163,12 +163,12 @@ namespace JavaSide {
 
 		// ---- KML --------------------------------------------------------------------------
 
-		public void storeData (HashMap styles, HashMap styleMaps, HashMap features, ArrayList folders, HashMap groundOverlays)
+		public void storeData (HashMap styles, HashMap styleMaps, HashMap features, ArrayList containers, HashMap groundOverlays)
 		{
 			this.styles = styles;
 			this.styleMaps = styleMaps;
 			this.features = features;
-			this.containers = folders;
+			this.containers = containers;
 			this.groundOverlays = groundOverlays;
 		}
 
@@ -204,8 +204,8 @@ namespace JavaSide {
 		/// <summary>Draws a placemark's geometry with its inline style, else its style, as visible as it says.</summary>
 		public object addKmlPlacemarkToMap (KmlPlacemark placemark, Geometry geometry, KmlStyle style, KmlStyle inlineStyle, bool isVisible)
 		{
-			var use = inlineStyle ?? style ?? new KmlStyle ();
-			var drawn = Draw (geometry, use.getMarkerOptions, use.getPolylineOptions, use.getPolygonOptions);
+			var drawStyle = inlineStyle ?? style ?? new KmlStyle ();
+			var drawn = Draw (geometry, drawStyle.getMarkerOptions, drawStyle.getPolylineOptions, drawStyle.getPolygonOptions);
 			switch (drawn) {
 			case Marker m: m.Visible = isVisible; break;
 			case Polyline l: l.Visible = isVisible; break;

@@ -341,8 +341,8 @@ namespace Android.Runtime {
 						continue;
 					if (string.IsNullOrEmpty (reg.Connector))
 						return null;
-					var most = managed.GetMethod (m.Name, flags, null, m.GetParameters ().Select (p => p.ParameterType).ToArray (), null);
-					if (most == null || most.DeclaringType == m.DeclaringType || most.GetBaseDefinition () != m.GetBaseDefinition ())
+					var mostDerived = managed.GetMethod (m.Name, flags, null, m.GetParameters ().Select (p => p.ParameterType).ToArray (), null);
+					if (mostDerived == null || mostDerived.DeclaringType == m.DeclaringType || mostDerived.GetBaseDefinition () != m.GetBaseDefinition ())
 						return null;
 					var handler = b.GetMethod (reg.Connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
 						?? throw new MissingMethodException ($"connector {reg.Connector} not found on {b}");

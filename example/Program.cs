@@ -20,20 +20,20 @@ static class Program
 	{
 		var map = new GoogleMap ("main");
 		var context = new Context ();
-		Job1 (map, context);
-		Job2 (new GoogleMap ("features"), context);
-		Job3 (new GoogleMap ("drawing"), context);
-		Job4 (new GoogleMap ("first"), new GoogleMap ("second"), context);
-		Job5 (new GoogleMap ("kml"), context);
-		Job6 (new GoogleMap ("images"), context);
-		Job7 (new GoogleMap ("subclass"), context);
+		CreateRenderers (map, context);
+		KeepFeatures (new GoogleMap ("features"), context);
+		DrawGeoJson (new GoogleMap ("drawing"), context);
+		ShowHideAndMoveLayer (new GoogleMap ("first"), new GoogleMap ("second"), context);
+		KmlDataAndStyles (new GoogleMap ("kml"), context);
+		MarkerImages (new GoogleMap ("images"), context);
+		ManagedSubclass (new GoogleMap ("subclass"), context);
 	}
 
 	static void PrintMap (GoogleMap map)
 		=> Console.WriteLine ($"  on {map}: [{string.Join ("; ", map.Objects)}]");
 
-	// Job 1: create a renderer on a map, with each constructor.
-	static void Job1 (GoogleMap map, Context context)
+	// Creates a renderer on a map, with each constructor.
+	static void CreateRenderers (GoogleMap map, Context context)
 	{
 		Console.WriteLine ("== Job 1: create a renderer on a map");
 		var first = new Renderer (map, context);
@@ -55,8 +55,8 @@ static class Program
 		return "[" + string.Join ("; ", texts) + "]";
 	}
 
-	// Job 2: keep the layer's features.
-	static void Job2 (GoogleMap map, Context context)
+	// Keeps, removes, puts and finds the layer's features.
+	static void KeepFeatures (GoogleMap map, Context context)
 	{
 		Console.WriteLine ("== Job 2: keep the layer's features");
 		var renderer = new Renderer (map, context);
@@ -84,8 +84,8 @@ static class Program
 		PrintMap (map);
 	}
 
-	// Job 3: draw GeoJSON geometry on the map, then take one object off it again.
-	static void Job3 (GoogleMap map, Context context)
+	// Draws GeoJSON geometry on the map, then takes one object off it again.
+	static void DrawGeoJson (GoogleMap map, Context context)
 	{
 		Console.WriteLine ("== Job 3: draw GeoJSON geometry");
 		var renderer = new Renderer (map, context);
@@ -110,8 +110,8 @@ static class Program
 		Console.WriteLine ($"DefaultPolygonStyle = {renderer.DefaultPolygonStyle}");
 	}
 
-	// Job 4: show and hide the layer, change its map.
-	static void Job4 (GoogleMap first, GoogleMap second, Context context)
+	// Shows and hides the layer, and changes its map.
+	static void ShowHideAndMoveLayer (GoogleMap first, GoogleMap second, Context context)
 	{
 		Console.WriteLine ("== Job 4: show and hide the layer, change its map");
 		var renderer = new Renderer (first, context);
@@ -149,8 +149,8 @@ static class Program
 		return Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.TransferLocalRef);
 	}
 
-	// Job 5: KML data and styles.
-	static void Job5 (GoogleMap map, Context context)
+	// Stores KML data and styles and runs the KML members on them.
+	static void KmlDataAndStyles (GoogleMap map, Context context)
 	{
 		Console.WriteLine ("== Job 5: KML data and styles");
 		var renderer = new Renderer (map, context);
@@ -206,8 +206,8 @@ static class Program
 		Console.WriteLine ($"ClearStylesRenderer (): StylesRenderer = {Styles (renderer.StylesRenderer)}");
 	}
 
-	// Job 6: marker images.
-	static void Job6 (GoogleMap map, Context context)
+	// Puts marker images in the cache and reads them back.
+	static void MarkerImages (GoogleMap map, Context context)
 	{
 		Console.WriteLine ("== Job 6: marker images");
 		var renderer = new Renderer (map, context);
@@ -222,7 +222,7 @@ static class Program
 		Console.WriteLine ($"MarkerIconUrls after two added through the getter's list = [{string.Join (", ", renderer.MarkerIconUrls)}]");
 	}
 
-	// Job 7: a managed subclass of Renderer whose override the Java side reaches.
+	// A managed subclass of Renderer whose override the Java side reaches.
 	class NotingRenderer : Renderer {
 		public readonly List<string> Calls = new List<string> ();
 		public NotingRenderer (GoogleMap map, Context context) : base (map, context) {}
@@ -237,7 +237,7 @@ static class Program
 		public string KeptFeatures => Text (AllFeatures);
 	}
 
-	static void Job7 (GoogleMap map, Context context)
+	static void ManagedSubclass (GoogleMap map, Context context)
 	{
 		Console.WriteLine ("== Job 7: a managed subclass of Renderer");
 		var renderers = new [] {

@@ -14,7 +14,7 @@ public class RendererTests
 		=> new Feature (new Point (new LatLng (lat, lng)), id, NoProperties);
 
 	[Fact]
-	public void Job1_BothConstructorsKeepTheMapAndTheGivenFeatures ()
+	public void BothConstructorsKeepTheMapAndTheGivenFeatures ()
 	{
 		var map = new GoogleMap ();
 		var empty = new Renderer (map, new Context ());
@@ -26,7 +26,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job3_DrawsEachGeometryTypeWithItsCoordinatesAndRemovesOne ()
+	public void DrawsEachGeometryTypeWithItsCoordinatesAndRemovesOne ()
 	{
 		var map = new GoogleMap ();
 		var renderer = new Renderer (map, new Context ());
@@ -51,7 +51,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job2_KeepsAddedFeaturesAndFindsOneByItsMapObject ()
+	public void KeepsAddedFeaturesAndFindsOneByItsMapObject ()
 	{
 		var renderer = new Renderer (new GoogleMap (), new Context ());
 		var a = PointFeature ("a", 1, 1);
@@ -71,7 +71,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job2_AFeatureKeptThroughTheGettersViewIsSeenByTheJavaSide ()
+	public void AFeatureKeptThroughTheGettersViewIsSeenByTheJavaSide ()
 	{
 		var renderer = new NotingRenderer (new GoogleMap (), new Dictionary<Feature, Java.Lang.Object> ());
 		var view = renderer.All;
@@ -85,7 +85,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job4_ShowingHidingAndChangingTheMapMoveTheDrawnObjects ()
+	public void ShowingHidingAndChangingTheMapMoveTheDrawnObjects ()
 	{
 		var first = new GoogleMap ();
 		var second = new GoogleMap ();
@@ -110,7 +110,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job4_ARemovedFeaturesMarkerLeavesTheMap ()
+	public void ARemovedFeaturesMarkerLeavesTheMap ()
 	{
 		var map = new GoogleMap ();
 		var renderer = new Renderer (map, new Context ());
@@ -126,7 +126,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job5_StoredStylesAreRenderedMappedFoundAndCleared ()
+	public void StoredStylesAreRenderedMappedFoundAndCleared ()
 	{
 		var renderer = new Renderer (new GoogleMap (), new Context ());
 		var normal = new KmlStyle ();
@@ -157,7 +157,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job5_APlacemarkWithVisibilityZeroIsDrawnHidden ()
+	public void APlacemarkWithVisibilityZeroIsDrawnHidden ()
 	{
 		var map = new GoogleMap ();
 		var renderer = new Renderer (map, new Context ());
@@ -172,7 +172,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job6_EachImageIsFoundUnderItsOwnUrlInThisRenderersCache ()
+	public void EachImageIsFoundUnderItsOwnUrlInThisRenderersCache ()
 	{
 		var renderer = new Renderer (new GoogleMap (), new Context ());
 		var other = new Renderer (new GoogleMap (), new Dictionary<Feature, Java.Lang.Object> ());
@@ -209,7 +209,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job7_TheJavaSidesDrawingReachesTheManagedOverride ()
+	public void TheJavaSidesDrawingReachesTheManagedOverride ()
 	{
 		var map = new GoogleMap ();
 		var renderer = new NotingRenderer (map, new Dictionary<Feature, Java.Lang.Object> ());
@@ -223,7 +223,7 @@ public class RendererTests
 	}
 
 	[Fact]
-	public void Job7_AMethodWithoutAConnectorIsNotReachedFromTheJavaSide ()
+	public void AMethodWithoutAConnectorIsNotReachedFromTheJavaSide ()
 	{
 		var map = new GoogleMap ();
 		var renderer = new NotingRenderer (map, new Dictionary<Feature, Java.Lang.Object> ());
